@@ -1,0 +1,1 @@
+<%@ Application Inherits="CAS_169708.MvcApplication" %>
